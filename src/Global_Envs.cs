@@ -1,6 +1,15 @@
 namespace TLCINT
 {
     /// <summary>
+    /// The settings the link to the controller is opened with.
+    /// </summary>
+    public class Env
+    {
+        public string ip;
+        public int ethPort;
+    }
+
+    /// <summary>
     /// TCP is pinned to 0 so it is the default value.
     /// </summary>
     public enum CommType

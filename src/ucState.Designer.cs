@@ -62,8 +62,8 @@ namespace TLCINT
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.Black;
-            this.Controls.Add(this.lblResult);
             this.Controls.Add(this.lblCommSts);
+            this.Controls.Add(this.lblResult);
             this.Name = "ucState";
             this.Size = new System.Drawing.Size(778, 219);
             this.ResumeLayout(false);
