@@ -46,6 +46,10 @@ namespace TLCINT
             {
                 _bOnLine = false;
             }
+            if (!_bOnLine)
+            {
+                _com.Close();
+            }
             return _bOnLine;
         }
 
@@ -53,7 +57,7 @@ namespace TLCINT
         {
             if (_bOnLine )
             {
-                // Only closed while online, so a client whose connect timed out stays unclosed.
+                // Only an online client is still open; a failed Open has closed its own.
                 _com.Close();
                 _bOnLine = false;
             }
