@@ -93,10 +93,9 @@ namespace TLCINT
                         nStream.Flush();
                     }
                 }
-            } catch (Exception e)
+            } catch (Exception)
             {
                 // Any failure, including a read timeout after 2 seconds, leaves the response null.
-                if (e.InnerException is SocketException) { }
             }
 
             // Null means no reply; an empty string is never returned.
