@@ -52,10 +52,7 @@ namespace TLCINT
         /// </summary>
         protected override void OnPaint(System.Windows.Forms.PaintEventArgs e)
         {
-            int fullw, fullh;
-            fullw = this.Width;
-            fullh = this.Height;
-            e.Graphics.FillRectangle(Brushes.Black, new Rectangle(0, 0, fullw, fullh));
+            e.Graphics.FillRectangle(Brushes.Black, new Rectangle(0, 0, this.Width, this.Height));
         }
 
     }
